@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class loadingasset : MonoBehaviour {
+
+	void Start () {
+		// Shows the loading scene for 2.5 seconds, then loads scene 1.
+		Invoke (("ddd"), 2.5f);
+	}
+	void ddd(){
+		Application.LoadLevel (1);
+	}
+	void Update () {
+	}
+}
