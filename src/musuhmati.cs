@@ -21,6 +21,7 @@ public class musuhmati : MonoBehaviour {
 		func();
 	}
 	public void hilang(){
+		StartCoroutine(WaitAndInvoke(3, ded));
 	}
 	
 	void Update () {

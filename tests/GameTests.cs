@@ -111,4 +111,14 @@ public class GameTests {
 			Assert.Equal ((i - 1) / 5, AdsShown ());
 		}
 	}
+
+	[Fact]
+	public void KilledEnemyGoesThreeSecondsAfterHilang () {
+		GameObject musuh = new GameObject ("musuh");
+		musuh.AddComponent<musuhmati> ().hilang ();
+		Engine.Frame (2.9f);
+		Assert.True (musuh.activeSelf);
+		Engine.Frame (0.2f);
+		Assert.False (musuh.activeSelf);
+	}
 }
