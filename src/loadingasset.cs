@@ -4,9 +4,9 @@ public class loadingasset : MonoBehaviour {
 
 	void Start () {
 		// Shows the loading scene for 2.5 seconds, then loads scene 1.
-		Invoke (("ddd"), 2.5f);
+		Invoke (("pindah"), 2.5f);
 	}
-	void ddd(){
+	void pindah(){
 		Application.LoadLevel (1);
 	}
 	void Update () {
