@@ -19,7 +19,7 @@ public class hitungmusuh : MonoBehaviour {
 			Debug.Log ("menang");
 			// Waits 3 seconds before loading scene 1; below zero, each extra call schedules
 			// another load.
-			Invoke(("pindah"),3);
+			Invoke("pindah",3);
 		}
 	}
 	void Update () {

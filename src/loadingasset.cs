@@ -4,7 +4,7 @@ public class loadingasset : MonoBehaviour {
 
 	void Start () {
 		// Shows the loading scene for 2.5 seconds, then loads scene 1.
-		Invoke (("pindah"), 2.5f);
+		Invoke ("pindah", 2.5f);
 	}
 	void pindah(){
 		Application.LoadLevel (1);
